@@ -1,0 +1,347 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace VellaVan
+{
+    [ComImport]
+    [Guid("B8564974-A4C9-4644-971C-C0256F976A7B")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("VellaVan._IApplicationEvents\0\0")]
+    public class ApplicationClass : IApplication, Application, _IApplicationEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(16)]
+        public virtual extern bool CurrentUserHasFullAccess([In] WelvivioPermissionSummaryType PermSummaryType);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(17)]
+        public virtual extern WelvivioAccessLevel GetUserAccessLevel([In] WelvivioPermissionTaskType PermTaskType);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(18)]
+        public virtual extern void OpenWindow([In] [ComAliasName("VellaVan.PeachBusObjects")] PeachBusObjects busobj, [In] [MarshalAs(UnmanagedType.Struct)] object value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(19)]
+        public virtual extern void OpenReport([In] [ComAliasName("VellaVan.PeachReportObjects")] PeachReportObjects rptobj);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(20)]
+        public virtual extern void OpenFinancialStatement([In] [ComAliasName("VellaVan.PeachFinancialStatementObjects")] PeachFinancialStatementObjects fsobj);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(21)]
+        public virtual extern void GetYTDAccountInfo([In] [MarshalAs(UnmanagedType.BStr)] string acctID, [In] DateTime AsOfDate, [MarshalAs(UnmanagedType.Currency)] out decimal balance, [MarshalAs(UnmanagedType.Currency)] out decimal budget);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(22)]
+        public virtual extern void GetPeriodAccountInfo([In] [MarshalAs(UnmanagedType.BStr)] string acctID, [In] DateTime AsOfDate, [MarshalAs(UnmanagedType.Currency)] out decimal balance, [MarshalAs(UnmanagedType.Currency)] out decimal budget);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(23)]
+        public virtual extern void GetYTDNetIncome([In] DateTime AsOfDate, [MarshalAs(UnmanagedType.Currency)] out decimal revenue, [MarshalAs(UnmanagedType.Currency)] out decimal cost_of_sales, [MarshalAs(UnmanagedType.Currency)] out decimal expenses);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(24)]
+        public virtual extern void GetPeriodNetIncome([In] DateTime AsOfDate, [MarshalAs(UnmanagedType.Currency)] out decimal revenue, [MarshalAs(UnmanagedType.Currency)] out decimal cost_of_sales, [MarshalAs(UnmanagedType.Currency)] out decimal expenses);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(25)]
+        public virtual extern void WriteUserPreference([In] [MarshalAs(UnmanagedType.BStr)] string addin, [In] [MarshalAs(UnmanagedType.BStr)] string key, [In] [MarshalAs(UnmanagedType.Struct)] object value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(26)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ReadUserPreference([In] [MarshalAs(UnmanagedType.BStr)] string addin, [In] [MarshalAs(UnmanagedType.BStr)] string key, [In] [MarshalAs(UnmanagedType.Struct)] object defaultValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(27)]
+        public virtual extern void DeleteUserPreference([In] [MarshalAs(UnmanagedType.BStr)] string addin, [In] [MarshalAs(UnmanagedType.BStr)] string key);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(28)]
+        public virtual extern void GetAccountingPeriods(out int PeriodsPerYear, out int CurrentPeriod, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] FromDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] ToDate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(29)]
+        public virtual extern void GetARAging([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] Days, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] Label, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] Total);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(30)]
+        public virtual extern void GetAPAging([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] Days, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] Label, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] Total);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(31)]
+        public virtual extern void GetActiveAccounts([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] ID, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] Type, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] Description);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(32)]
+        public virtual extern void GetOverdueInvoices([In] int MinimumDaysOverdue, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] DueDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] InvoiceNo, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] CustomerName, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] TransactionAmount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] CustomerID, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] PostOrder, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] AppliedPaymentsAmount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] TransactionDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BOOL)] out bool[] IsBegBal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(33)]
+        public virtual extern void GetOverduePurchases([In] int MinimumDaysOverdue, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] DueDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] PurchaseNo, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] VendorName, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] TransactionAmount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] VendorID, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] PostOrder, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] AppliedPaymentsAmount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] TransactionDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BOOL)] out bool[] IsBegBal, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BOOL)] out bool[] IsPrePay);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(34)]
+        public virtual extern void LaunchIEWindow([In] [MarshalAs(UnmanagedType.BStr)] string url);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(37)]
+        public virtual extern void RunSCExport();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(46)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetUserIDToMerchant();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(47)]
+        public virtual extern void SetUserIDToMerchant([In] [MarshalAs(UnmanagedType.BStr)] string sVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(48)]
+        public virtual extern void SetUserPasswordToMerchant([In] [MarshalAs(UnmanagedType.BStr)] string sVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(49)]
+        public virtual extern short GetUserPasswordToMerchantLength();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(50)]
+        public virtual extern void DoSilentImport([In] [ComAliasName("VellaVan.PeachImportExportObjects")] PeachImportExportObjects ieObj, [In] [MarshalAs(UnmanagedType.BStr)] string xmlInstance, [MarshalAs(UnmanagedType.BStr)] out string pResponse, [MarshalAs(UnmanagedType.Struct)] out object value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(51)]
+        public virtual extern void DoSilentExport([In] [ComAliasName("VellaVan.PeachImportExportObjects")] PeachImportExportObjects ieObj, [In] [MarshalAs(UnmanagedType.Struct)] object pSrcAdapter);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(52)]
+        public virtual extern void OpenTransactionCenter([In] [ComAliasName("VellaVan.PeachTransactionCenterObjects")] PeachTransactionCenterObjects ptcObj);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(54)]
+        public virtual extern void SetBillPresentmentEnabledFlag([In] [MarshalAs(UnmanagedType.BStr)] string CustomerID, [In] bool BillPresentmentEnabled);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(55)]
+        public virtual extern bool SetReferenceNumber([In] int PostOrder, [In] [MarshalAs(UnmanagedType.BStr)] string ReferenceNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(56)]
+        public virtual extern void DoSilentImportWithDisplay([In] [ComAliasName("VellaVan.PeachImportExportObjects")] PeachImportExportObjects ieObj, [In] [MarshalAs(UnmanagedType.BStr)] string xmlInstance, [MarshalAs(UnmanagedType.BStr)] out string pResponse, [MarshalAs(UnmanagedType.Struct)] out object value, [In] int hWndParent);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(57)]
+        public virtual extern void CloseHTMLWindow([In] [MarshalAs(UnmanagedType.BStr)] string ClassName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(59)]
+        public virtual extern void CancelImportWithDisplay([In] [ComAliasName("VellaVan.CancelImportOptions")] CancelImportOptions ieOptions);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(60)]
+        public virtual extern void LaunchClientSizedIEWindow([In] [MarshalAs(UnmanagedType.BStr)] string url);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(61)]
+        public virtual extern void SetCustomerWebBillingEnabledAndEmail([In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] ref string[] CustomerID, [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] ref string[] EMail, [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BOOL)] ref bool[] WebBillingEnabled);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(62)]
+        public virtual extern bool AreThereUnnumberedInvoicesForWebBilling();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(63)]
+        public virtual extern void ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object CommandArgument);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(64)]
+        public virtual extern void GetSummaryRegister([In] DateTime CurrentDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] TransactionType, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] DailyRegisterCount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] DailyRegisterTotal, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] CurrentPeriodCount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] CurrentPeriodAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(65)]
+        public virtual extern void GetARAgingByDate([In] DateTime AsOfDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] Days, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] Label, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] Total);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(66)]
+        public virtual extern void GetAPAgingByDate([In] DateTime AsOfDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] Days, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] Label, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] Total);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(67)]
+        public virtual extern void GetOverdueInvoicesByDate([In] DateTime AsOfDate, [In] int MinimumDaysOverdue, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] DueDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] InvoiceNo, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] CustomerName, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] TransactionAmount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] CustomerID, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] PostOrder, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] AppliedPaymentsAmount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] TransactionDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BOOL)] out bool[] IsBegBal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(68)]
+        public virtual extern void GetOverduePurchasesByDate([In] DateTime AsOfDate, [In] int MinimumDaysOverdue, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] DueDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] PurchaseNo, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] VendorName, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] TransactionAmount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] VendorID, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] PostOrder, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] AppliedPaymentsAmount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] TransactionDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BOOL)] out bool[] IsBegBal, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BOOL)] out bool[] IsPrePay);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(70)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object CreateImporter([In] WelvivioIEObj eImpObj);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(71)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object CreateExporter([In] WelvivioIEObj eExpObj);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(72)]
+        public virtual extern int AnyUnprocessedDirDepPaychecksBeforeDate([In] DateTime AsOfDate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(73)]
+        public virtual extern int GetDirDepPreNoteCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(74)]
+        public virtual extern void GetDirDepPaycheckCountAndAmount([MarshalAs(UnmanagedType.Struct)] out object PaycheckCount, [MarshalAs(UnmanagedType.Struct)] out object PaycheckTotal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(75)]
+        [return: MarshalAs(UnmanagedType.Currency)]
+        public virtual extern decimal GetDirDepCreditLimit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(76)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetEventSinkManager();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(77)]
+        public virtual extern void DoSilentExportByGUID([In] [ComAliasName("VellaVan.PeachImportExportObjects")] PeachImportExportObjects ieObj, [In] [MarshalAs(UnmanagedType.Struct)] object pSrcAdapter, [In] [MarshalAs(UnmanagedType.BStr)] string bstrGUID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(79)]
+        public virtual extern void OpenCompany([In] [MarshalAs(UnmanagedType.BStr)] string bstrCompanyPath);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(80)]
+        public virtual extern void OpenCompanyByGUID([In] [MarshalAs(UnmanagedType.BStr)] string bstrGUID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(81)]
+        public virtual extern void OpenPreviousCompany();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(82)]
+        public virtual extern void CloseCompany();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(83)]
+        public virtual extern void DeleteRecord([In] [ComAliasName("VellaVan.PeachBusObjects")] PeachBusObjects RecordType, [In] [ComAliasName("VellaVan.PeachObjectKey")] PeachObjectKey KeyType, [In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] ref string[] KeyValues);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(85)]
+        [return: ComAliasName("VellaVan.PeachImportExportObjects")]
+        public virtual extern PeachImportExportObjects GetSyncViewIDFromName([In] [MarshalAs(UnmanagedType.BStr)] string bstrTag);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(86)]
+        [return: ComAliasName("VellaVan.PeachBusObjects")]
+        public virtual extern PeachBusObjects GetBusObjIDFromName([In] [MarshalAs(UnmanagedType.BStr)] string bstrTag);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(87)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetCompanyInfoList([In] [MarshalAs(UnmanagedType.BStr)] string bstrPath);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(90)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetSetupCheckList();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(91)]
+        public virtual extern void GetActiveAccountsWithGuid([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] ID, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] Type, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] Description, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] GUID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(92)]
+        public virtual extern void GetYTDNetIncomePerPeriod([In] DateTime AsOfDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] revenue, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] expenses, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_CY)] out decimal[] cost_of_sales, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] PeriodBeginDate, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] PeriodEndDate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(93)]
+        public virtual extern void GetPeriodInventorySales([In] DateTime AsOfDate, [In] [Out] ref int NumberOfSlowestSellingItems, [In] [Out] ref int NumberOfFastestSellingItems, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] ItemID, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] ItemDescription, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] UnitsSold, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] QuantityOnHand, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] DaysHeld, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] InventoryTurnover);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(94)]
+        public virtual extern void GetYTDInventorySales([In] DateTime AsOfDate, [In] [Out] ref int NumberOfSlowestSellingItems, [In] [Out] ref int NumberOfFastestSellingItems, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] ItemID, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] ItemDescription, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] UnitsSold, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] QuantityOnHand, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] DaysHeld, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] InventoryTurnover);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(98)]
+        public virtual extern void OpenTaxRegistrationDialog();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(101)]
+        public virtual extern void LaunchServicePage([In] int nServiceID, [In] [MarshalAs(UnmanagedType.BStr)] string sOSRC);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(103)]
+        public virtual extern void LaunchInstallation();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(105)]
+        public virtual extern void GetObsoleteServiceList([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] ObsoleteWarningFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] ObsoleteWarningDates, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] ObsoleteFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] ObsoleteDates, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out string[] RetiredWarningFeatures, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DATE)] out DateTime[] RetiredWarningDates);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(106)]
+        public virtual extern void SetObsolescenceGracePeriod();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(107)]
+        public virtual extern bool FeatureEnabled([In] [MarshalAs(UnmanagedType.BStr)] string sFeature);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(111)]
+        public virtual extern void GetServiceFinalDateAndStatus([In] [MarshalAs(UnmanagedType.BStr)] string sService, [In] [Out] ref PeachObsoleteStatusType Status, [In] [Out] ref DateTime pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(112)]
+        public virtual extern bool IsFeatureRetired([In] [MarshalAs(UnmanagedType.BStr)] string sFeature);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(113)]
+        public virtual extern bool IsFeatureObsolete([In] [MarshalAs(UnmanagedType.BStr)] string sFeature);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(114)]
+        public virtual extern bool GetConverted();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(115)]
+        public virtual extern short GetOTMValue([In] [MarshalAs(UnmanagedType.BStr)] string key);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(116)]
+        public virtual extern void SetOTMValue([In] [MarshalAs(UnmanagedType.BStr)] string key, [In] short Val);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(117)]
+        public virtual extern bool IsTerminalServiceSession();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(118)]
+        public virtual extern DateTime GetDirDepPaycheckCutoffDate();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(119)]
+        public virtual extern void OpenCompanySecure([In] [MarshalAs(UnmanagedType.BStr)] string bstrCompanyPath, [In] [MarshalAs(UnmanagedType.BStr)] string bstrCompUserID, [In] [MarshalAs(UnmanagedType.BStr)] string bstrCompUserPassword);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(120)]
+        public virtual extern bool CheckCompanyUsesPasswords([In] [MarshalAs(UnmanagedType.BStr)] string bstrCompanyPath);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(122)]
+        public virtual extern void GetSOLineItemRemInfo([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] out int[] PODistNum, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] QtyRemaining, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_R8)] out double[] QtyShipped, [In] [MarshalAs(UnmanagedType.BStr)] string bstrSOGUID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(123)]
+        public virtual extern void LaunchSPSSignupPage();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(124)]
+        public virtual extern void LaunchSPSSignupPageWithTracking([In] int nServiceID);
+    }
+}
