@@ -258,6 +258,8 @@ namespace VellaVan
         public virtual extern void OpenWindow(
             [In, ComAliasName("VellaVan.SetupCheckListItems")] SetupCheckListItems idx
         );
+
+        public virtual extern event _ISetupCheckListEvents_OnCloseWindowEventHandler OnCloseWindow;
     }
 
     // Enums continued

@@ -343,5 +343,21 @@ namespace VellaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(124)]
         public virtual extern void LaunchSPSSignupPageWithTracking([In] int nServiceID);
+
+        public virtual extern event _IApplicationEvents_OnShutdownEventHandler OnShutdown;
+
+        public virtual extern event _IApplicationEvents_OnChangeSystemDateEventHandler OnChangeSystemDate;
+
+        public virtual extern event _IApplicationEvents_OnModalRequestEventHandler OnModalRequest;
+
+        public virtual extern event _IApplicationEvents_OnCompanyCloseEventHandler OnCompanyClose;
+
+        public virtual extern event _IApplicationEvents_OnImportPostEventHandler OnImportPost;
+
+        public virtual extern event _IApplicationEvents_OnImportPostExEventHandler OnImportPostEx;
+
+        public virtual extern event _IApplicationEvents_OnNavigateEventHandler OnNavigate;
+
+        public virtual extern event _IApplicationEvents_OnUnloadPageEventHandler OnUnloadPage;
     }
 }

@@ -1,0 +1,5 @@
+namespace VellaVan {
+
+    public enum WelvivioPayeeType {
+    }
+}
