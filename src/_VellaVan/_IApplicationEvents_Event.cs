@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace VellaVan
 {
+	[ComEventInterface(typeof(_IApplicationEvents), typeof(_IApplicationEvents_EventProvider))]
 	[ComVisible(false)]
 	public interface _IApplicationEvents_Event
 	{

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace VellaVan
 {
+	[ComEventInterface(typeof(_ISetupCheckListEvents), typeof(_ISetupCheckListEvents_EventProvider))]
 	[ComVisible(false)]
 	public interface _ISetupCheckListEvents_Event
 	{
