@@ -137,7 +137,7 @@ namespace VellaVan
         DashboardInventoryPTSolutions,
         DashboardEmployeesTasks,
         DashboardEmployeesList,
-        DashboardEmployees1099Vendors = 120,
+        DashboardEmployees1099Vendors = 130,
         DashboardEmployeesReports,
         DashboardEmployeesPTSolutions = 132,
         DashboardBankingTasks,

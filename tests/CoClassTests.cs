@@ -31,5 +31,13 @@ namespace VellaVan.Tests
             Assert.True(firstInterface.IsAssignableFrom(coClassInterface));
             Assert.Equal(firstInterface.GUID, coClassInterface.GUID);
         }
+
+        [Fact]
+        public void PermissionTaskTypesGiveEachPermissionItsOwnValue()
+        {
+            var values = (WelvivioPermissionTaskType[])Enum.GetValues(typeof(WelvivioPermissionTaskType));
+
+            Assert.Equal(values.Length, new System.Collections.Generic.HashSet<WelvivioPermissionTaskType>(values).Count);
+        }
     }
 }
