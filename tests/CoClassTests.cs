@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -37,7 +38,7 @@ namespace VellaVan.Tests
         {
             var values = (WelvivioPermissionTaskType[])Enum.GetValues(typeof(WelvivioPermissionTaskType));
 
-            Assert.Equal(values.Length, new System.Collections.Generic.HashSet<WelvivioPermissionTaskType>(values).Count);
+            Assert.Equal(values.Length, new HashSet<WelvivioPermissionTaskType>(values).Count);
         }
     }
 }
