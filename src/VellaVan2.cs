@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace VellaVan
 {
-    // Enums
     public enum WelvivioPermissionTaskType : int
     {
         welvivioPermCustomers = 0,
@@ -241,7 +240,6 @@ namespace VellaVan
         NumSetupCheckListItems
     }
 
-    // Coclass SetupCheckListClass
     [ComImport, Guid("92B2E2F1-1C06-48D3-A46E-4F337BC0711B")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("VellaVan._ISetupCheckListEvents\0\0")]
@@ -262,7 +260,6 @@ namespace VellaVan
         public virtual extern event _ISetupCheckListEvents_OnCloseWindowEventHandler OnCloseWindow;
     }
 
-    // Enums continued
     public enum SetupCheckListItems : int
     {
         SetupChkList_MaintainChart = 0,
@@ -288,7 +285,6 @@ namespace VellaVan
         NumSetupCheckListItems
     }
 
-    // Interfaces
     [ComImport, Guid("953EEE3C-9A80-4B63-9409-A9D93C654657")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -407,7 +403,6 @@ namespace VellaVan
         );
     }
 
-    // ComVisible(false) delegates
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnChangeSystemDateEventHandler(
         DateTime dtSystemDate
@@ -474,7 +469,6 @@ namespace VellaVan
         SetupCheckListItems idx
     );
 
-    // Additional enum
     public enum __MIDL___MIDL_itf_peachwserver_0002_0178_0001
     {
         pboKey_ByID = 0,
