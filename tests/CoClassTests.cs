@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -25,7 +26,7 @@ namespace VellaVan.Tests
         [MemberData(nameof(CoClassInterfaces))]
         public void CoClassNameCreatesItsClassUnderTheInterfaceGuid(Type coClassInterface, Type firstInterface)
         {
-            var coClass = ((CoClassAttribute)Attribute.GetCustomAttribute(coClassInterface, typeof(CoClassAttribute))).CoClass;
+            var coClass = coClassInterface.GetCustomAttribute<CoClassAttribute>().CoClass;
 
             Assert.True(coClassInterface.IsImport);
             Assert.True(coClassInterface.IsAssignableFrom(coClass));
@@ -36,7 +37,7 @@ namespace VellaVan.Tests
         [Fact]
         public void PermissionTaskTypesGiveEachPermissionItsOwnValue()
         {
-            var values = (WelvivioPermissionTaskType[])Enum.GetValues(typeof(WelvivioPermissionTaskType));
+            var values = Enum.GetValues<WelvivioPermissionTaskType>();
 
             Assert.Equal(values.Length, new HashSet<WelvivioPermissionTaskType>(values).Count);
         }
