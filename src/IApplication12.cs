@@ -5,8 +5,6 @@ namespace VellaVan
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IApplication12 : IApplication11
     {
-        #region Methods
-
         [System.Runtime.InteropServices.DispId(16)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool CurrentUserHasFullAccess([System.Runtime.InteropServices.In] WelvivioPermissionSummaryType PermSummaryType);
@@ -403,7 +401,5 @@ namespace VellaVan
         [System.Runtime.InteropServices.DispId(103)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void LaunchInstallation();
-
-        #endregion Methods
     }
 }

@@ -7,7 +7,7 @@ namespace VellaVan
     
     [ComImport()]
     [GuidAttribute("16EB8330-8AAC-4546-89AA-B4E369E81DDE")]
-    [TypeLibTypeAttribute((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IApplication17 : VellaVan.IApplication16
     {
         
