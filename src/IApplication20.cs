@@ -1,6 +1,5 @@
 namespace VellaVan
 {
-    using VellaVan;
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0D1B3BD7-7E9E-49D5-941B-53C6A30553AF")]

@@ -2,7 +2,6 @@ namespace VellaVan
 {
   using System;
   using System.Runtime.InteropServices;
-  using System.Security;
   
   
   [ComImport()]
