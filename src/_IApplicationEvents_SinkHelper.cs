@@ -49,21 +49,21 @@ namespace VellaVan
 			}
 		}
 
-		public void OnChangeSystemDate(DateTime a)
+		public void OnChangeSystemDate(DateTime dtSystemDate)
 		{
 			var onChangeSystemDateEventHandler = this.m_OnChangeSystemDateDelegate;
 			if (onChangeSystemDateEventHandler != null)
 			{
-				onChangeSystemDateEventHandler(a);
+				onChangeSystemDateEventHandler(dtSystemDate);
 			}
 		}
 
-		public void OnModalRequest(int a)
+		public void OnModalRequest(int lFlags)
 		{
 			var onModalRequestEventHandler = this.m_OnModalRequestDelegate;
 			if (onModalRequestEventHandler != null)
 			{
-				onModalRequestEventHandler(a);
+				onModalRequestEventHandler(lFlags);
 			}
 		}
 
@@ -76,36 +76,36 @@ namespace VellaVan
 			}
 		}
 
-		public void OnImportPost(int a,
-		ref string b)
+		public void OnImportPost(int lPostOrder,
+		ref string pResponse)
 		{
 			var onImportPostEventHandler = this.m_OnImportPostDelegate;
 			if (onImportPostEventHandler != null)
 			{
-				onImportPostEventHandler(a,
-				ref b);
+				onImportPostEventHandler(lPostOrder,
+				ref pResponse);
 			}
 		}
 
-		public void OnImportPostEx(int a,
-		ref object b,
-		ref string c)
+		public void OnImportPostEx(int lResultCode,
+		ref object pvarKey,
+		ref string pResponse)
 		{
 			var onImportPostExEventHandler = this.m_OnImportPostExDelegate;
 			if (onImportPostExEventHandler != null)
 			{
-				onImportPostExEventHandler(a,
-				ref b,
-				ref c);
+				onImportPostExEventHandler(lResultCode,
+				ref pvarKey,
+				ref pResponse);
 			}
 		}
 
-		public void OnNavigate(short a)
+		public void OnNavigate(short nCommand)
 		{
 			var onNavigateEventHandler = this.m_OnNavigateDelegate;
 			if (onNavigateEventHandler != null)
 			{
-				onNavigateEventHandler(a);
+				onNavigateEventHandler(nCommand);
 			}
 		}
 

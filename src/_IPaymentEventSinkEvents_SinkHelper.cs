@@ -26,39 +26,39 @@ namespace VellaVan
 			this.m_OnVoidDelegate = null;
 		}
 
-		public void OnCreate(object a)
+		public void OnCreate(object pEventProperties)
 		{
 			var onCreateEventHandler = this.m_OnCreateDelegate;
 			if (onCreateEventHandler != null)
 			{
-				onCreateEventHandler(a);
+				onCreateEventHandler(pEventProperties);
 			}
 		}
 
-		public void OnUpdate(object a)
+		public void OnUpdate(object pEventProperties)
 		{
 			var onUpdateEventHandler = this.m_OnUpdateDelegate;
 			if (onUpdateEventHandler != null)
 			{
-				onUpdateEventHandler(a);
+				onUpdateEventHandler(pEventProperties);
 			}
 		}
 
-		public void OnDelete(object a)
+		public void OnDelete(object pEventProperties)
 		{
 			var onDeleteEventHandler = this.m_OnDeleteDelegate;
 			if (onDeleteEventHandler != null)
 			{
-				onDeleteEventHandler(a);
+				onDeleteEventHandler(pEventProperties);
 			}
 		}
 
-		public void OnVoid(object a)
+		public void OnVoid(object pEventProperties)
 		{
 			var onVoidEventHandler = this.m_OnVoidDelegate;
 			if (onVoidEventHandler != null)
 			{
-				onVoidEventHandler(a);
+				onVoidEventHandler(pEventProperties);
 			}
 		}
 	}

@@ -23,30 +23,30 @@ namespace VellaVan
 			this.m_OnDeleteDelegate = null;
 		}
 
-		public void OnCreate(object a)
+		public void OnCreate(object pEventProperties)
 		{
 			var onCreateEventHandler = this.m_OnCreateDelegate;
 			if (onCreateEventHandler != null)
 			{
-				onCreateEventHandler(a);
+				onCreateEventHandler(pEventProperties);
 			}
 		}
 
-		public void OnUpdate(object a)
+		public void OnUpdate(object pEventProperties)
 		{
 			var onUpdateEventHandler = this.m_OnUpdateDelegate;
 			if (onUpdateEventHandler != null)
 			{
-				onUpdateEventHandler(a);
+				onUpdateEventHandler(pEventProperties);
 			}
 		}
 
-		public void OnDelete(object a)
+		public void OnDelete(object pEventProperties)
 		{
 			var onDeleteEventHandler = this.m_OnDeleteDelegate;
 			if (onDeleteEventHandler != null)
 			{
-				onDeleteEventHandler(a);
+				onDeleteEventHandler(pEventProperties);
 			}
 		}
 	}

@@ -17,12 +17,12 @@ namespace VellaVan
 			this.m_OnCloseWindowDelegate = null;
 		}
 
-		public void OnCloseWindow(SetupCheckListItems a)
+		public void OnCloseWindow(SetupCheckListItems idx)
 		{
 			var onCloseWindowEventHandler = this.m_OnCloseWindowDelegate;
 			if (onCloseWindowEventHandler != null)
 			{
-				onCloseWindowEventHandler(a);
+				onCloseWindowEventHandler(idx);
 			}
 		}
 	}
